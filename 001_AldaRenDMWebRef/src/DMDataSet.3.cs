@@ -529,6 +529,28 @@ namespace AldaRen.DMWebRef {
         private bool ShouldSerializeDOCUMENT_KEYWORDS() {
             return false;
         }
+        
+        /// <summary>
+        /// Subscribed to Tables and Relations by both constructors. A removed table leaves its
+        /// typed field stale, so the fields are rebound.
+        /// </summary>
+        private void SchemaChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        public delegate void DOCUMENT_CASCADEFAILURESRowChangeEventHandler(object sender, DOCUMENT_CASCADEFAILURESRowChangeEvent e);
+        
+        public delegate void DOCUMENT_CUSTOMPROPSRowChangeEventHandler(object sender, DOCUMENT_CUSTOMPROPSRowChangeEvent e);
+        
+        public delegate void DOCUMENT_KEYWORDSRowChangeEventHandler(object sender, DOCUMENT_KEYWORDSRowChangeEvent e);
+        
+        public delegate void KEYWORDSRowChangeEventHandler(object sender, KEYWORDSRowChangeEvent e);
+        
+        public delegate void LOCKSRowChangeEventHandler(object sender, LOCKSRowChangeEvent e);
+        
+        public delegate void LOCK_CUSTOMPROPSRowChangeEventHandler(object sender, LOCK_CUSTOMPROPSRowChangeEvent e);
     }
 }
 

@@ -2,8 +2,135 @@ namespace AldaRen.DMWebRef
 {
     public partial class DMDataSet
     {
-        public partial class DOCUMENT_CASCADEFAILURESDataTable
+        [System.Diagnostics.DebuggerStepThrough()]
+        public partial class DOCUMENT_CASCADEFAILURESDataTable : System.Data.DataTable
         {
+            private System.Data.DataColumn columnid;
+            private System.Data.DataColumn columnpath;
+            private System.Data.DataColumn columnerrorCode;
+            private System.Data.DataColumn columnerrorDesc;
+
+            private DOCUMENT_CASCADEFAILURESRowChangeEventHandler bm;
+            private DOCUMENT_CASCADEFAILURESRowChangeEventHandler bn;
+
+            internal DOCUMENT_CASCADEFAILURESDataTable() : base("DOCUMENT_CASCADEFAILURES")
+            {
+                this.InitClass();
+            }
+
+            /// <summary>
+            /// Copies table-level settings only, as the other copy constructors do. The columns
+            /// come later, and InitVars binds them.
+            /// </summary>
+            internal DOCUMENT_CASCADEFAILURESDataTable(System.Data.DataTable table) : base(table.TableName)
+            {
+                if (table.CaseSensitive != table.DataSet.CaseSensitive)
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if (table.Locale.ToString() != table.DataSet.Locale.ToString())
+                {
+                    this.Locale = table.Locale;
+                }
+                if (table.Namespace != table.DataSet.Namespace)
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+                this.DisplayExpression = table.DisplayExpression;
+            }
+
+            internal System.Data.DataColumn idColumn
+            {
+                get
+                {
+                    return this.columnid;
+                }
+            }
+
+            internal System.Data.DataColumn pathColumn
+            {
+                get
+                {
+                    return this.columnpath;
+                }
+            }
+
+            internal System.Data.DataColumn errorCodeColumn
+            {
+                get
+                {
+                    return this.columnerrorCode;
+                }
+            }
+
+            internal System.Data.DataColumn errorDescColumn
+            {
+                get
+                {
+                    return this.columnerrorDesc;
+                }
+            }
+
+            public event DOCUMENT_CASCADEFAILURESRowChangeEventHandler DOCUMENT_CASCADEFAILURESRowDeleted
+            {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.bm += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.bm -= value;
+                }
+            }
+
+            public event DOCUMENT_CASCADEFAILURESRowChangeEventHandler DOCUMENT_CASCADEFAILURESRowDeleting
+            {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.bn += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.bn -= value;
+                }
+            }
+
+            internal void InitVars()
+            {
+                this.columnid = this.Columns["id"];
+                this.columnpath = this.Columns["path"];
+                this.columnerrorCode = this.Columns["errorCode"];
+                this.columnerrorDesc = this.Columns["errorDesc"];
+            }
+
+            private void InitClass()
+            {
+                this.columnid = new System.Data.DataColumn("id", typeof(uint), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.columnid);
+                this.columnpath = new System.Data.DataColumn("path", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.columnpath);
+                this.columnerrorCode = new System.Data.DataColumn("errorCode", typeof(uint), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.columnerrorCode);
+                this.columnerrorDesc = new System.Data.DataColumn("errorDesc", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.columnerrorDesc);
+            }
+
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder)
+            {
+                return new DOCUMENT_CASCADEFAILURESRow(builder);
+            }
+
+            protected override System.Type GetRowType()
+            {
+                return typeof(DOCUMENT_CASCADEFAILURESRow);
+            }
+
             /// <summary>
             /// base.OnRowDeleted runs first, then the typed handler is raised only if one is
             /// attached. The cast requires every row in this table to be a
@@ -1157,6 +1284,35 @@ namespace AldaRen.DMWebRef
             public void SetkeywordIdNull()
             {
                 this[this.tableDOCUMENT_KEYWORDS.keywordIdColumn] = System.Convert.DBNull;
+            }
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        public class DOCUMENT_KEYWORDSRowChangeEvent : System.EventArgs
+        {
+            private DOCUMENT_KEYWORDSRow eventRow;
+            private System.Data.DataRowAction eventAction;
+
+            public DOCUMENT_KEYWORDSRowChangeEvent(DOCUMENT_KEYWORDSRow row, System.Data.DataRowAction action)
+            {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public DOCUMENT_KEYWORDSRow Row
+            {
+                get
+                {
+                    return this.eventRow;
+                }
+            }
+
+            public System.Data.DataRowAction Action
+            {
+                get
+                {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -11,6 +11,113 @@ namespace AldaRen.DMWebRef
     {
         public partial class KEYWORDSDataTable : DataTable, IEnumerable
         {
+            private DataColumn columntitle;
+            private DataColumn columncomment;
+            private DataColumn columnkeywordId;
+            private DataColumn columnparentId;
+            private DataColumn columnhierarchyName;
+            private DataColumn columnkeywordPath;
+            private DataColumn columnhasChildren;
+            private KEYWORDSRowChangeEventHandler cz;
+            private KEYWORDSRowChangeEventHandler da;
+            private KEYWORDSRowChangeEventHandler db;
+            private KEYWORDSRowChangeEventHandler dc;
+
+            internal KEYWORDSDataTable() : base("KEYWORDS")
+            {
+                this.InitClass();
+            }
+
+            /// <summary>
+            /// Copies the table-level settings the same way as the LOCKS copy constructor. No
+            /// columns are created, so the column fields stay null until InitVars binds them.
+            /// </summary>
+            internal KEYWORDSDataTable(DataTable table) : base(table.TableName)
+            {
+                if (table.CaseSensitive != table.DataSet.CaseSensitive)
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if (table.Locale.ToString() != table.DataSet.Locale.ToString())
+                {
+                    this.Locale = table.Locale;
+                }
+                if (table.Namespace != table.DataSet.Namespace)
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+                this.DisplayExpression = table.DisplayExpression;
+            }
+
+            internal DataColumn titleColumn
+            {
+                get { return this.columntitle; }
+            }
+
+            internal DataColumn commentColumn
+            {
+                get { return this.columncomment; }
+            }
+
+            internal DataColumn keywordIdColumn
+            {
+                get { return this.columnkeywordId; }
+            }
+
+            internal DataColumn parentIdColumn
+            {
+                get { return this.columnparentId; }
+            }
+
+            internal DataColumn hierarchyNameColumn
+            {
+                get { return this.columnhierarchyName; }
+            }
+
+            internal DataColumn keywordPathColumn
+            {
+                get { return this.columnkeywordPath; }
+            }
+
+            internal DataColumn hasChildrenColumn
+            {
+                get { return this.columnhasChildren; }
+            }
+
+            public event KEYWORDSRowChangeEventHandler KEYWORDSRowChanged
+            {
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                add { this.cz += value; }
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                remove { this.cz -= value; }
+            }
+
+            public event KEYWORDSRowChangeEventHandler KEYWORDSRowChanging
+            {
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                add { this.da += value; }
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                remove { this.da -= value; }
+            }
+
+            public event KEYWORDSRowChangeEventHandler KEYWORDSRowDeleted
+            {
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                add { this.db += value; }
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                remove { this.db -= value; }
+            }
+
+            public event KEYWORDSRowChangeEventHandler KEYWORDSRowDeleting
+            {
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                add { this.dc += value; }
+                [MethodImpl(MethodImplOptions.Synchronized)]
+                remove { this.dc -= value; }
+            }
+
             /// <summary>
             /// The row must have come from this table's NewRow and must not yet belong to any
             /// table. Otherwise Rows.Add throws.
@@ -1049,7 +1156,7 @@ namespace AldaRen.DMWebRef
             public event LOCK_CUSTOMPROPSRowChangeEventHandler LOCK_CUSTOMPROPSRowChanged
             {
                 // The add and remove accessors combine into the dh delegate under a lock on the
-                // table. dh is the delegate OnRowChanged would read.
+                // table. dh is the delegate OnRowChanged reads.
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add { this.dh += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
@@ -1137,6 +1244,201 @@ namespace AldaRen.DMWebRef
                 this.columntextValue = this.Columns["textValue"];
                 this.columnnumValue = this.Columns["numValue"];
                 this.columndateValue = this.Columns["dateValue"];
+            }
+
+            /// <summary>
+            /// The column order here is the ItemArray order that AddLOCK_CUSTOMPROPSRow fills.
+            /// </summary>
+            private void InitClass()
+            {
+                this.columnobjectId = new DataColumn("objectId", typeof(uint), null, MappingType.Element);
+                this.Columns.Add(this.columnobjectId);
+                this.columnpropertyName = new DataColumn("propertyName", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.columnpropertyName);
+                this.columnvalueColumn = new DataColumn("valueColumn", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.columnvalueColumn);
+                this.columntextValue = new DataColumn("textValue", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.columntextValue);
+                this.columnnumValue = new DataColumn("numValue", typeof(long), null, MappingType.Element);
+                this.Columns.Add(this.columnnumValue);
+                this.columndateValue = new DataColumn("dateValue", typeof(DateTime), null, MappingType.Element);
+                this.Columns.Add(this.columndateValue);
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new LOCK_CUSTOMPROPSRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(LOCK_CUSTOMPROPSRow);
+            }
+
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if (this.dh != null)
+                {
+                    this.dh(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if (this.di != null)
+                {
+                    this.di(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if (this.dj != null)
+                {
+                    this.dj(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if (this.dk != null)
+                {
+                    this.dk(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                }
+            }
+        }
+
+        [DebuggerStepThrough]
+        public class LOCK_CUSTOMPROPSRow : DataRow
+        {
+            private LOCK_CUSTOMPROPSDataTable tableLOCK_CUSTOMPROPS;
+
+            internal LOCK_CUSTOMPROPSRow(DataRowBuilder rb) : base(rb)
+            {
+                this.tableLOCK_CUSTOMPROPS = (LOCK_CUSTOMPROPSDataTable)this.Table;
+            }
+
+            public uint objectId
+            {
+                get
+                {
+                    try
+                    {
+                        return (uint)this[this.tableLOCK_CUSTOMPROPS.objectIdColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set { this[this.tableLOCK_CUSTOMPROPS.objectIdColumn] = value; }
+            }
+
+            public string propertyName
+            {
+                get
+                {
+                    try
+                    {
+                        return (string)this[this.tableLOCK_CUSTOMPROPS.propertyNameColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set { this[this.tableLOCK_CUSTOMPROPS.propertyNameColumn] = value; }
+            }
+
+            public string valueColumn
+            {
+                get
+                {
+                    try
+                    {
+                        return (string)this[this.tableLOCK_CUSTOMPROPS.valueColumnColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set { this[this.tableLOCK_CUSTOMPROPS.valueColumnColumn] = value; }
+            }
+
+            public string textValue
+            {
+                get
+                {
+                    try
+                    {
+                        return (string)this[this.tableLOCK_CUSTOMPROPS.textValueColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set { this[this.tableLOCK_CUSTOMPROPS.textValueColumn] = value; }
+            }
+
+            public long numValue
+            {
+                get
+                {
+                    try
+                    {
+                        return (long)this[this.tableLOCK_CUSTOMPROPS.numValueColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set { this[this.tableLOCK_CUSTOMPROPS.numValueColumn] = value; }
+            }
+
+            public DateTime dateValue
+            {
+                get
+                {
+                    try
+                    {
+                        return (DateTime)this[this.tableLOCK_CUSTOMPROPS.dateValueColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set { this[this.tableLOCK_CUSTOMPROPS.dateValueColumn] = value; }
+            }
+        }
+
+        [DebuggerStepThrough]
+        public class LOCK_CUSTOMPROPSRowChangeEvent : EventArgs
+        {
+            private LOCK_CUSTOMPROPSRow eventRow;
+            private DataRowAction eventAction;
+
+            public LOCK_CUSTOMPROPSRowChangeEvent(LOCK_CUSTOMPROPSRow row, DataRowAction action)
+            {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public LOCK_CUSTOMPROPSRow Row
+            {
+                get { return this.eventRow; }
+            }
+
+            public DataRowAction Action
+            {
+                get { return this.eventAction; }
             }
         }
     }
