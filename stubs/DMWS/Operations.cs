@@ -126,9 +126,7 @@ namespace DMWS
 
         private void UserConnectorInfo(SoapCall call)
         {
-            DataSet result = Store.NewResult();
-            this.store.Send(result, "USERS", new[] { this.user });
-            call.Result(result);
+            this.Send(call, "USERS", new List<DataRow> { this.user });
             call.Out("UserId", this.UserId);
             this.Rights(call, call.Operation == "UserConnectorInfoAdmin");
         }

@@ -77,6 +77,41 @@ namespace BackEnd.Tests
             proxy.MeridioCredentialHeaderValue = header;
         }
 
+        /// <summary>A search data set with PROPERTY_TERMS rows, given as property name and value pairs.</summary>
+        public static AldaRen.DMWebRef.DMDataSet Terms(params string[] propertiesAndValues)
+        {
+            AldaRen.DMWebRef.DMDataSet info = new AldaRen.DMWebRef.DMDataSet();
+            info.PROPERTY_TERMS.Columns.Add("propertyName", typeof(string));
+            info.PROPERTY_TERMS.Columns.Add("value", typeof(string));
+            for (int i = 0; i < propertiesAndValues.Length; i += 2)
+            {
+                info.PROPERTY_TERMS.Rows.Add(propertiesAndValues[i], propertiesAndValues[i + 1]);
+            }
+            return info;
+        }
+
+        /// <summary>Adds a one-column table of ids to a search data set, such as SEARCH_GROUPS.</summary>
+        public static AldaRen.DMWebRef.DMDataSet Within(AldaRen.DMWebRef.DMDataSet info, string table, string column, params uint[] ids)
+        {
+            info.Tables[table].Columns.Add(column, typeof(uint));
+            foreach (uint id in ids)
+            {
+                info.Tables[table].Rows.Add(id);
+            }
+            return info;
+        }
+
+        /// <summary>The values of one column of a table of a reply, in row order.</summary>
+        public static object[] Column(System.Data.DataSet data, string table, string column)
+        {
+            System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
+            foreach (System.Data.DataRow row in data.Tables[table].Rows)
+            {
+                values.Add(row[column]);
+            }
+            return values.ToArray();
+        }
+
         /// <summary>The call must fail with a SOAP fault; a lambda over a dynamic void call needs this Action form.</summary>
         public static SoapException Fault(Action call)
         {
