@@ -92,7 +92,7 @@ namespace BackEnd.Tests
                 Assert.Equal(new object[] { 2u }, StandIn.Column(dm.GetDocumentData(1u, false, false, false, false, dmVersionInfo.LATEST, false, false, false), "VERSIONS", "versionNumber"));
 
                 dm.DeleteObject(dmObjectType.CONTAINER, 4u);
-                StandIn.Fault(() => dm.GetContainerData(5u, true, true, true, true, true, true, true, true, true));
+                StandIn.Fault(() => dm.GetContainerData(4u, true, true, true, true, true, true, true, true, true));
                 dm.DeleteObject(token, dmObjectType.STOREDSEARCH, 2u);
                 StandIn.Fault(() => dm.DeleteObject(dmObjectType.STOREDSEARCH, 2u));
             }
