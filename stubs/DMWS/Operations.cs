@@ -33,7 +33,7 @@ namespace DMWS
         public void Invoke(SoapCall call)
         {
             MethodInfo method = typeof(Operations).GetMethod(call.Operation, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SoapCall) }, null);
-            if (method == null)
+            if (method == null || method.ReturnType != typeof(void))
             {
                 throw new DmwsFault("Unknown operation " + call.Name + ".");
             }
