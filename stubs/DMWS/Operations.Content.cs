@@ -73,7 +73,7 @@ namespace DMWS
         private void GetContainerContext(SoapCall call)
         {
             uint id = call.UInt("targetContainerId");
-            this.ContainerData(call, id, this.store.Chain(id), 0, 0);
+            this.ContainerData(call, id, this.store.Chain("CONTAINERS", "containerId", id), 0, 0);
         }
 
         private void GetPropertiesForContainers(SoapCall call)
@@ -142,7 +142,7 @@ namespace DMWS
                 this.store.Send(result, "DOCUMENT_REFERENCEPATHS", references.Select(r =>
                 {
                     DataRow path = paths.NewRow();
-                    path.ItemArray = new object[] { id, r["containerId"], "/" + string.Join("/", this.store.Chain((uint)r["containerId"]).Select(c => c["PROP_name"])) };
+                    path.ItemArray = new object[] { id, r["containerId"], "/" + string.Join("/", this.store.Chain("CONTAINERS", "containerId", (uint)r["containerId"]).Select(c => c["PROP_name"])) };
                     return path;
                 }));
             }

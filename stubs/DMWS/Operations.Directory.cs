@@ -213,14 +213,7 @@ namespace DMWS
 
         private void GetKeywordContext(SoapCall call)
         {
-            List<DataRow> chain = new List<DataRow>();
-            for (uint id = call.UInt("targetKeywordId"); id != 0 && chain.Count <= this.store["KEYWORDS"].Rows.Count; )
-            {
-                DataRow keyword = this.store.Find("KEYWORDS", "keywordId", id);
-                chain.Insert(0, keyword);
-                id = (uint)keyword["parentId"];
-            }
-            this.Send(call, "KEYWORDS", chain);
+            this.Send(call, "KEYWORDS", this.store.Chain("KEYWORDS", "keywordId", call.UInt("targetKeywordId")));
         }
 
         private void TypeExport(SoapCall call)

@@ -113,13 +113,13 @@ namespace DMWS
             return ids;
         }
 
-        /// <summary>The chain of containers from the top container down to the given one.</summary>
-        public List<DataRow> Chain(uint containerId)
+        /// <summary>The chain of rows from the top (parentId 0) down to the given one, for containers or keywords.</summary>
+        public List<DataRow> Chain(string table, string column, uint target)
         {
             List<DataRow> chain = new List<DataRow>();
-            for (uint id = containerId; id != 0 && chain.Count <= this["CONTAINERS"].Rows.Count; )
+            for (uint id = target; id != 0 && chain.Count <= this[table].Rows.Count; )
             {
-                DataRow row = this.Find("CONTAINERS", "containerId", id);
+                DataRow row = this.Find(table, column, id);
                 chain.Insert(0, row);
                 id = (uint)row["parentId"];
             }
