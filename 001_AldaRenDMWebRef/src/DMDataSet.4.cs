@@ -109,6 +109,13 @@ namespace AldaRen.DMWebRef
                 this.columnerrorDesc = this.Columns["errorDesc"];
             }
 
+            public override System.Data.DataTable Clone()
+            {
+                DOCUMENT_CASCADEFAILURESDataTable cln = (DOCUMENT_CASCADEFAILURESDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
+            }
+
             private void InitClass()
             {
                 this.columnid = new System.Data.DataColumn("id", typeof(uint), null, System.Data.MappingType.Element);

@@ -90,6 +90,8 @@ namespace BackEnd.Tests
             Assert.Same(clone.Tables["KEYWORDS"], clone.KEYWORDS);
             clone.KEYWORDS.AddKEYWORDSRow("Legal", null, 8, 0, "Topics", "/Topics/Legal", false);
             Assert.Equal(8u, ((DMDataSet.KEYWORDSRow)clone.KEYWORDS.Rows[0]).keywordId);
+            DataTable failures = filled.DOCUMENT_CASCADEFAILURES.Copy();
+            Assert.Equal("locked", ((DMDataSet.DOCUMENT_CASCADEFAILURESRow)failures.Rows[0]).errorDesc);
 
             XmlSerializer serializer = new XmlSerializer(typeof(DMDataSet));
             StringWriter xml = new StringWriter();
