@@ -10,8 +10,8 @@ namespace AldaRen.DMWebRef
             private System.Data.DataColumn columnerrorCode;
             private System.Data.DataColumn columnerrorDesc;
 
-            private DOCUMENT_CASCADEFAILURESRowChangeEventHandler bm;
-            private DOCUMENT_CASCADEFAILURESRowChangeEventHandler bn;
+            private DOCUMENT_CASCADEFAILURESRowChangeEventHandler rowDeletedHandler;
+            private DOCUMENT_CASCADEFAILURESRowChangeEventHandler rowDeletingHandler;
 
             internal DOCUMENT_CASCADEFAILURESDataTable() : base("DOCUMENT_CASCADEFAILURES")
             {
@@ -78,12 +78,12 @@ namespace AldaRen.DMWebRef
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.bm += value;
+                    this.rowDeletedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.bm -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -92,12 +92,12 @@ namespace AldaRen.DMWebRef
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.bn += value;
+                    this.rowDeletingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.bn -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
@@ -146,9 +146,9 @@ namespace AldaRen.DMWebRef
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.bm != null)
+                if (this.rowDeletedHandler != null)
                 {
-                    this.bm(this, new DOCUMENT_CASCADEFAILURESRowChangeEvent((DOCUMENT_CASCADEFAILURESRow)e.Row, e.Action));
+                    this.rowDeletedHandler(this, new DOCUMENT_CASCADEFAILURESRowChangeEvent((DOCUMENT_CASCADEFAILURESRow)e.Row, e.Action));
                 }
             }
 
@@ -159,9 +159,9 @@ namespace AldaRen.DMWebRef
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.bn != null)
+                if (this.rowDeletingHandler != null)
                 {
-                    this.bn(this, new DOCUMENT_CASCADEFAILURESRowChangeEvent((DOCUMENT_CASCADEFAILURESRow)e.Row, e.Action));
+                    this.rowDeletingHandler(this, new DOCUMENT_CASCADEFAILURESRowChangeEvent((DOCUMENT_CASCADEFAILURESRow)e.Row, e.Action));
                 }
             }
 

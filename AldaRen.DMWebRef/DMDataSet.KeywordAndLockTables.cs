@@ -18,10 +18,10 @@ namespace AldaRen.DMWebRef
             private DataColumn columnhierarchyName;
             private DataColumn columnkeywordPath;
             private DataColumn columnhasChildren;
-            private KEYWORDSRowChangeEventHandler cz;
-            private KEYWORDSRowChangeEventHandler da;
-            private KEYWORDSRowChangeEventHandler db;
-            private KEYWORDSRowChangeEventHandler dc;
+            private KEYWORDSRowChangeEventHandler keywordsRowChanged;
+            private KEYWORDSRowChangeEventHandler keywordsRowChanging;
+            private KEYWORDSRowChangeEventHandler keywordsRowDeleted;
+            private KEYWORDSRowChangeEventHandler keywordsRowDeleting;
 
             internal KEYWORDSDataTable() : base("KEYWORDS")
             {
@@ -89,33 +89,33 @@ namespace AldaRen.DMWebRef
             public event KEYWORDSRowChangeEventHandler KEYWORDSRowChanged
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.cz += value; }
+                add { this.keywordsRowChanged += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.cz -= value; }
+                remove { this.keywordsRowChanged -= value; }
             }
 
             public event KEYWORDSRowChangeEventHandler KEYWORDSRowChanging
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.da += value; }
+                add { this.keywordsRowChanging += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.da -= value; }
+                remove { this.keywordsRowChanging -= value; }
             }
 
             public event KEYWORDSRowChangeEventHandler KEYWORDSRowDeleted
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.db += value; }
+                add { this.keywordsRowDeleted += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.db -= value; }
+                remove { this.keywordsRowDeleted -= value; }
             }
 
             public event KEYWORDSRowChangeEventHandler KEYWORDSRowDeleting
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.dc += value; }
+                add { this.keywordsRowDeleting += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.dc -= value; }
+                remove { this.keywordsRowDeleting -= value; }
             }
 
             /// <summary>
@@ -236,18 +236,18 @@ namespace AldaRen.DMWebRef
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.cz != null)
+                if (this.keywordsRowChanged != null)
                 {
-                    this.cz(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
+                    this.keywordsRowChanged(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.da != null)
+                if (this.keywordsRowChanging != null)
                 {
-                    this.da(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
+                    this.keywordsRowChanging(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
                 }
             }
 
@@ -258,18 +258,18 @@ namespace AldaRen.DMWebRef
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.db != null)
+                if (this.keywordsRowDeleted != null)
                 {
-                    this.db(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
+                    this.keywordsRowDeleted(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.dc != null)
+                if (this.keywordsRowDeleting != null)
                 {
-                    this.dc(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
+                    this.keywordsRowDeleting(this, new KEYWORDSRowChangeEvent((KEYWORDSRow)e.Row, e.Action));
                 }
             }
 
@@ -1075,10 +1075,10 @@ namespace AldaRen.DMWebRef
             private DataColumn columntextValue;
             private DataColumn columnnumValue;
             private DataColumn columndateValue;
-            private LOCK_CUSTOMPROPSRowChangeEventHandler dh;
-            private LOCK_CUSTOMPROPSRowChangeEventHandler di;
-            private LOCK_CUSTOMPROPSRowChangeEventHandler dj;
-            private LOCK_CUSTOMPROPSRowChangeEventHandler dk;
+            private LOCK_CUSTOMPROPSRowChangeEventHandler lockCustomPropsRowChanged;
+            private LOCK_CUSTOMPROPSRowChangeEventHandler lockCustomPropsRowChanging;
+            private LOCK_CUSTOMPROPSRowChangeEventHandler lockCustomPropsRowDeleted;
+            private LOCK_CUSTOMPROPSRowChangeEventHandler lockCustomPropsRowDeleting;
 
             internal LOCK_CUSTOMPROPSDataTable() : base("LOCK_CUSTOMPROPS")
             {
@@ -1155,39 +1155,40 @@ namespace AldaRen.DMWebRef
 
             public event LOCK_CUSTOMPROPSRowChangeEventHandler LOCK_CUSTOMPROPSRowChanged
             {
-                // The add and remove accessors combine into the dh delegate under a lock on the
-                // table. dh is the delegate OnRowChanged reads.
+                // The add and remove accessors combine into lockCustomPropsRowChanged under a lock
+                // on the table. It is the delegate OnRowChanged reads.
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.dh += value; }
+                add { this.lockCustomPropsRowChanged += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.dh -= value; }
+                remove { this.lockCustomPropsRowChanged -= value; }
             }
 
             public event LOCK_CUSTOMPROPSRowChangeEventHandler LOCK_CUSTOMPROPSRowChanging
             {
-                // Stores the Changing subscribers in di, locked on the table instance.
+                // Stores the Changing subscribers in lockCustomPropsRowChanging, locked on the table
+                // instance.
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.di += value; }
+                add { this.lockCustomPropsRowChanging += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.di -= value; }
+                remove { this.lockCustomPropsRowChanging -= value; }
             }
 
             public event LOCK_CUSTOMPROPSRowChangeEventHandler LOCK_CUSTOMPROPSRowDeleted
             {
-                // Stores the Deleted subscribers in dj.
+                // Stores the Deleted subscribers in lockCustomPropsRowDeleted.
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.dj += value; }
+                add { this.lockCustomPropsRowDeleted += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.dj -= value; }
+                remove { this.lockCustomPropsRowDeleted -= value; }
             }
 
             public event LOCK_CUSTOMPROPSRowChangeEventHandler LOCK_CUSTOMPROPSRowDeleting
             {
-                // Stores the Deleting subscribers in dk.
+                // Stores the Deleting subscribers in lockCustomPropsRowDeleting.
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.dk += value; }
+                add { this.lockCustomPropsRowDeleting += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.dk -= value; }
+                remove { this.lockCustomPropsRowDeleting -= value; }
             }
 
             /// <summary>
@@ -1278,36 +1279,36 @@ namespace AldaRen.DMWebRef
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.dh != null)
+                if (this.lockCustomPropsRowChanged != null)
                 {
-                    this.dh(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                    this.lockCustomPropsRowChanged(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.di != null)
+                if (this.lockCustomPropsRowChanging != null)
                 {
-                    this.di(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                    this.lockCustomPropsRowChanging(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.dj != null)
+                if (this.lockCustomPropsRowDeleted != null)
                 {
-                    this.dj(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                    this.lockCustomPropsRowDeleted(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.dk != null)
+                if (this.lockCustomPropsRowDeleting != null)
                 {
-                    this.dk(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
+                    this.lockCustomPropsRowDeleting(this, new LOCK_CUSTOMPROPSRowChangeEvent((LOCK_CUSTOMPROPSRow)e.Row, e.Action));
                 }
             }
         }

@@ -82,11 +82,11 @@ namespace AldaRen.DMWebRef {
             this.InitClass();
             // One handler instance serves both collections, so table changes and relation changes
             // go through the same SchemaChanged path.
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
             // The subscription is made only after InitClass, so adding the typed tables during
             // setup does not raise SchemaChanged.
-            this.Tables.CollectionChanged += schemaChangedHandler1;
-            this.Relations.CollectionChanged += schemaChangedHandler1;
+            this.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
         }
         
         /// <summary>
