@@ -24,10 +24,9 @@ namespace ValviTec.DMWebRef {
             // full type name. If the key is absent, the hard-coded local address below is used.
             string urlSetting = System.Configuration.ConfigurationSettings.AppSettings["ValviTec.DMWebRef.MeridioDM"];
             if ((urlSetting != null)) {
-                // Concatenating with an empty string only copies the configured value. A
-                // configured empty string is kept as the Url and does not fall back to the
+                // A configured empty string is kept as the Url and does not fall back to the
                 // default.
-                this.Url = string.Concat(urlSetting, "");
+                this.Url = urlSetting;
             }
             else {
                 // This default is used only when the appSettings key is missing entirely.
