@@ -33,7 +33,7 @@ namespace BackEnd.Tests
 
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void ChangeContentJob(string part)
+        public void AddChangeCopyMoveAndDeleteContent(string part)
         {
             using (StandIn service = new StandIn())
             {
@@ -125,7 +125,7 @@ namespace BackEnd.Tests
 
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void SignaturesJob(string part)
+        public void SignVerifyAndRemoveSignatures(string part)
         {
             using (StandIn service = new StandIn())
             {

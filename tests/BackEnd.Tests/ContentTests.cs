@@ -7,7 +7,7 @@ namespace BackEnd.Tests
     {
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void ContainersJob(string part)
+        public void ReadContainers(string part)
         {
             using (StandIn service = new StandIn())
             {
@@ -52,7 +52,7 @@ namespace BackEnd.Tests
 
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void DocumentsJob(string part)
+        public void ReadDocuments(string part)
         {
             using (StandIn service = new StandIn())
             {

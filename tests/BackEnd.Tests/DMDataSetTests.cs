@@ -61,7 +61,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void TypedDataSetJob()
+        public void TypedTablesRaiseEventsCloneAndRoundTrip()
         {
             DMDataSet ds = new DMDataSet();
             Assert.Equal(63, ds.Tables.Count);

@@ -8,7 +8,7 @@ namespace BackEnd.Tests
     {
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void UsersAndGroupsJob(string part)
+        public void ReadAndSearchUsersAndGroups(string part)
         {
             using (StandIn service = new StandIn())
             {
@@ -62,7 +62,7 @@ namespace BackEnd.Tests
 
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void ReferenceDataJob(string part)
+        public void ReadReferenceData(string part)
         {
             using (StandIn service = new StandIn())
             {
@@ -97,7 +97,7 @@ namespace BackEnd.Tests
 
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void OtherSystemsJob(string part)
+        public void ReadOtherSystemsReplicationAndPlaceHolders(string part)
         {
             using (StandIn service = new StandIn())
             {

@@ -26,7 +26,7 @@ namespace BackEnd.Tests
 
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void SearchJob(string part)
+        public void SearchReadStoredSearchesAndHighlightHits(string part)
         {
             using (StandIn service = new StandIn())
             {

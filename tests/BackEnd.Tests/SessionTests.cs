@@ -14,7 +14,7 @@ namespace BackEnd.Tests
     {
         [Theory]
         [MemberData(nameof(StandIn.Proxies), MemberType = typeof(StandIn))]
-        public void SessionJob(string part)
+        public void SignInReadTheSessionAndSignOut(string part)
         {
             using (StandIn service = new StandIn())
             {
